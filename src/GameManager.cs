@@ -51,7 +51,7 @@ public class GameManager : MonoBehaviour {
 
 	void Update () {
 		// Stop2 latches, so the preparation grid is shown only once after the connection is made.
-		if(ConnectAnd.Connected && Stop2 ==false){
+		if(Connect.Connected && Stop2 ==false){
 			if(Network.isServer){
 				NGUITools.SetActive(GridPick, true);
 				NGUITools.SetActive(BackMenu, false);

@@ -51,7 +51,7 @@ public class Transfer : MonoBehaviour {
 	void Update () {
 		// Moves need a tap, a live connection and an empty square. The tap flag is cleared only
 		// once both players are ready, so in setup it falls through to the second block.
-		if ((IsTouch)&&(ConnectAnd.Connected)&&(!Loaded))
+		if ((IsTouch)&&(Connect.Connected)&&(!Loaded))
         {
 		if ((GameManager.Player1Ready)&&(GameManager.Player2Ready)&&(!GameManager.GameDisable))
 		{
