@@ -23,12 +23,7 @@ namespace Example
 				while ((line = input.ReadLine()) != null) lines.Add(line);
 				lines.CompleteAdding();
 			}) { IsBackground = true };
-			Engine.Reset();
-			Engine.Out = output;
-			Engine.SceneBuilder = Scenes.Build;
-			untilMark = 0;
-			Engine.Load("Menu");
-			Engine.Frame();
+			Begin(output);
 			reader.Start();
 			Stopwatch clock = Stopwatch.StartNew();
 			double next = 0;
@@ -60,7 +55,18 @@ namespace Example
 			finally { Network.Shutdown(); }
 		}
 
-		static void Execute(string command)
+		/// <summary>A fresh world at the menu, printing to output.</summary>
+		public static void Begin(TextWriter output)
+		{
+			Engine.Reset();
+			Engine.Out = output;
+			Engine.SceneBuilder = Scenes.Build;
+			untilMark = 0;
+			Engine.Load("Menu");
+			Engine.Frame();
+		}
+
+		public static void Execute(string command)
 		{
 			string[] words = command.Split(new[] { ' ' }, 3, StringSplitOptions.RemoveEmptyEntries);
 			if (words.Length == 0) return;
