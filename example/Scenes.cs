@@ -12,6 +12,7 @@ namespace Example
 			{
 				case "Menu": Menu(); break;
 				case "Ai": Ai(); break;
+				case "Tutorial": Tutorial(); break;
 			}
 		}
 
@@ -112,6 +113,20 @@ namespace Example
 			AI_Camera aiCamera = camera.AddComponent<AI_Camera>();
 			aiCamera.Cam = camera;
 			new GameObject("Slider").AddComponent<UISlider>().onChange = aiCamera.SliderValue;
+		}
+
+		static void Tutorial()
+		{
+			Board(square => square.AddComponent<Tut_Transfer>());
+			AI_Spawner spawner = new GameObject("Spawner").AddComponent<AI_Spawner>();
+			spawner.PiecePrefab = new GameObject[21];
+			spawner.Spawn = new Transform[21];
+			for (int i = 0; i < 21; i++)
+			{
+				spawner.PiecePrefab[i] = Piece(1, i);
+				spawner.Spawn[i] = OffBoard("Spawn" + i, 1, i);
+				new GameObject(spawner.PiecePrefab[i].name + "Icon").AddComponent<Tut_DragDrop>().prefab = spawner.PiecePrefab[i];
+			}
 		}
 
 		static void Menu()
