@@ -13,6 +13,7 @@ namespace Example
 				case "Menu": Menu(); break;
 				case "Ai": Ai(); break;
 				case "Tutorial": Tutorial(); break;
+				case "Main": MainScene(); break;
 			}
 		}
 
@@ -113,6 +114,80 @@ namespace Example
 			AI_Camera aiCamera = camera.AddComponent<AI_Camera>();
 			aiCamera.Cam = camera;
 			new GameObject("Slider").AddComponent<UISlider>().onChange = aiCamera.SliderValue;
+		}
+
+		static void MainScene()
+		{
+			GameObject manager = new GameObject("GameManagerObj");
+			GameManager game = manager.AddComponent<GameManager>();
+			Spawner spawner = manager.AddComponent<Spawner>();
+			manager.AddComponent<AudioSource>();
+			manager.AddComponent<NetworkView>();
+			game.Reload = new AudioClip("Reload");
+			game.Walking = new AudioClip("Walking");
+			game.Fire = new AudioClip("Fire");
+			Board(square =>
+			{
+				square.AddComponent<Transfer>();
+				square.AddComponent<NetworkView>();
+				if (square.name[0] >= 'F') square.tag = "2Prep";
+				if (square.name[0] == 'H') square.AddComponent<WinFlag1>();
+				if (square.name[0] == 'A') square.AddComponent<WinFlag2>();
+			});
+			game.GridPick = new GameObject("GridPick");
+			game.GridPick2 = new GameObject("GridPick2");
+			for (int player = 1; player <= 2; player++)
+				for (int i = 0; i < 21; i++)
+				{
+					GameObject piece = Piece(player, i);
+					piece.AddComponent<NetworkView>();
+					string badge = Badges[i] + (player == 2 ? "_2" : "");
+					Engine.Asset(badge, piece).AddComponent<UISprite>().spriteName = badge;
+					int index = (player - 1) * 21 + i;
+					spawner.PiecePrefab[index] = piece;
+					spawner.Spawn[index] = OffBoard("Spawn" + index, player, i);
+					GameObject item = Child(piece.name + "Icon", player == 1 ? game.GridPick : game.GridPick2);
+					if (player == 1) item.AddComponent<ExampleDragDropItem>().prefab = piece;
+					else item.AddComponent<DragDropItem2>().prefab = piece;
+				}
+			game.GridPick.SetActive(false);
+			game.GridPick2.SetActive(false);
+			game.Button1 = Button("Button1", game.Ready1);
+			game.Button2 = Button("Button2", game.Ready2);
+			game.BackMenu = Button("BackMenu", game.BacktoMenu2);
+			Button("BacktoMenu", game.BacktoMenu);
+			Button("ShowTutorial", game.ShowTutorial);
+			Button("ActivePop", game.ActivePop);
+			game.TutorialMenu = new GameObject("TutorialMenu");
+			Button("CloseTutorial", game.CloseTutorial, game.TutorialMenu);
+			game.TutorialMenu.SetActive(false);
+			new GameObject("TurnLabel").AddComponent<UILabel>();
+			game.Pop = new GameObject("Pop");
+			game.Pop.AddComponent<UIScaleAnimation>();
+			Child("WinLabel", game.Pop).AddComponent<UILabel>();
+			Connect connect = new GameObject("ConnectObj").AddComponent<Connect>();
+			connect.Cam1 = MainCamera("Cam1", new Vector3(4.8f, 10, -4));
+			connect.Cam2 = MainCamera("Cam2", new Vector3(4.8f, 10, 12.4f));
+			spawner.SliderCam1 = CameraSlider("SliderCam1", connect.Cam1);
+			spawner.SliderCam2 = CameraSlider("SliderCam2", connect.Cam2);
+		}
+
+		static Camera MainCamera(string name, Vector3 position)
+		{
+			GameObject camera = new GameObject(name);
+			camera.transform.position = position;
+			camera.AddComponent<UICamera>();
+			return camera.AddComponent<Camera>();
+		}
+
+		static GameObject CameraSlider(string name, Camera camera)
+		{
+			GameObject slider = new GameObject(name);
+			AI_Camera moves = slider.AddComponent<AI_Camera>();
+			moves.Cam = camera.gameObject;
+			slider.AddComponent<UISlider>().onChange = moves.SliderValue;
+			slider.SetActive(false);
+			return slider;
 		}
 
 		static void Tutorial()

@@ -14,6 +14,7 @@ namespace UnityEngine
 	public static class Engine
 	{
 		internal static readonly List<GameObject> objects = new List<GameObject>();
+		internal static readonly Dictionary<string, GameObject> assets = new Dictionary<string, GameObject>();
 		static readonly List<Component> toAwake = new List<Component>();
 		static readonly List<Coroutine> coroutines = new List<Coroutine>();
 		static readonly Dictionary<(Type, string), MethodInfo> methods = new Dictionary<(Type, string), MethodInfo>();
@@ -51,6 +52,7 @@ namespace UnityEngine
 		{
 			GameObject o = new GameObject(name, true);
 			if (parent != null) o.transform.parent = parent.transform;
+			else assets[name] = o;
 			return o;
 		}
 
@@ -111,6 +113,7 @@ namespace UnityEngine
 			}
 			Network.Send();
 			Time.now += Time.frameTime;
+			if (pendingLevel != null) { string level = pendingLevel; pendingLevel = null; Load(level); }
 		}
 
 		static bool IsLive(Component c)
@@ -179,6 +182,7 @@ namespace UnityEngine
 		internal static void Added(Component c)
 		{
 			if (c.gameObject.isAsset) return;
+			if (c is NetworkView) Network.Added((NetworkView)c);
 			if (building) toAwake.Add(c);
 			else if (c.gameObject.activeInHierarchy) Wake(c);
 		}
