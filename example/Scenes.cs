@@ -144,6 +144,7 @@ namespace Example
 					string badge = Badges[i] + (player == 2 ? "_2" : "");
 					Engine.Asset(badge, piece).AddComponent<UISprite>().spriteName = badge;
 					int index = (player - 1) * 21 + i;
+					piece.AddComponent<PiecePick>().Index = index;
 					spawner.PiecePrefab[index] = piece;
 					spawner.Spawn[index] = OffBoard("Spawn" + index, player, i);
 					GameObject item = Child(piece.name + "Icon", player == 1 ? game.GridPick : game.GridPick2);
@@ -168,6 +169,7 @@ namespace Example
 			Connect connect = new GameObject("ConnectObj").AddComponent<Connect>();
 			connect.Cam1 = MainCamera("Cam1", new Vector3(4.8f, 10, -4));
 			connect.Cam2 = MainCamera("Cam2", new Vector3(4.8f, 10, 12.4f));
+			connect.Cam1.gameObject.AddComponent<SmoothLookAt>().target = GameObject.Find("E5").transform;
 			spawner.SliderCam1 = CameraSlider("SliderCam1", connect.Cam1);
 			spawner.SliderCam2 = CameraSlider("SliderCam2", connect.Cam2);
 		}

@@ -14,7 +14,7 @@ using System.Threading;
 
 namespace UnityEngine
 {
-	public enum RPCMode { Server, Others, All }
+	public enum RPCMode { Others, All }
 	public enum NetworkDisconnection { LostConnection, Disconnected }
 
 	public struct NetworkPlayer
@@ -263,10 +263,8 @@ namespace UnityEngine
 		internal static void Call(NetworkView view, string name, RPCMode mode, object[] args)
 		{
 			args = args ?? new object[0];
-			if (mode == RPCMode.All || (mode == RPCMode.Server && server)) Invoke(view.viewID, name, args);
-			if (mode == RPCMode.Server && server) return;
-			foreach (Peer peer in Joined().Where(p => mode != RPCMode.Server || p.id == 0))
-				Write(peer, new object[] { "rpc", view.viewID, name }.Concat(args).ToArray());
+			foreach (Peer peer in Joined()) Write(peer, new object[] { "rpc", view.viewID, name }.Concat(args).ToArray());
+			if (mode == RPCMode.All) Invoke(view.viewID, name, args);
 		}
 
 		internal static void Call(NetworkView view, string name, NetworkPlayer target, object[] args)
