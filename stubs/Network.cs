@@ -45,7 +45,6 @@ namespace UnityEngine
 
 		public static bool isServer { get { return server; } }
 		public static bool isClient { get { return client; } }
-		public static NetworkPlayer player { get { return new NetworkPlayer { id = me }; } }
 		public static NetworkPlayer[] connections
 		{
 			get { return peers.Where(p => p.joined).Select(p => new NetworkPlayer { id = p.id }).ToArray(); }
