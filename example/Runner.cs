@@ -32,7 +32,8 @@ namespace Example
 				while (!Engine.Quitting)
 				{
 					string command;
-					if (lines.TryTake(out command))
+					double wait = Math.Max(0, next - clock.Elapsed.TotalSeconds);
+					if (lines.TryTake(out command, TimeSpan.FromSeconds(wait)))
 					{
 						if (command.Trim() == "quit") break;
 						Execute(command.Trim());
@@ -40,14 +41,6 @@ namespace Example
 						continue;
 					}
 					if (lines.IsCompleted) break;
-					double wait = next - clock.Elapsed.TotalSeconds;
-					if (wait > 0 && lines.TryTake(out command, TimeSpan.FromSeconds(wait)))
-					{
-						if (command.Trim() == "quit") break;
-						Execute(command.Trim());
-						next = clock.Elapsed.TotalSeconds;
-						continue;
-					}
 					Engine.Frame();
 					next += Time.frameTime;
 				}

@@ -63,16 +63,21 @@ namespace UnityEngine
 		public static void Reset()
 		{
 			foreach (GameObject o in objects.ToList()) o.destroyed = true;
-			objects.Clear(); toAwake.Clear(); coroutines.Clear(); labelsPrinted.Clear(); touching.Clear(); typed.Clear();
-			pendingLevel = null; quit = false; guiClick = null; guiLabelPrinted = null; Time.now = 0;
+			Clear();
+			pendingLevel = null; quit = false; Time.now = 0;
 			Printed.Clear();
+		}
+
+		static void Clear()
+		{
+			objects.Clear(); toAwake.Clear(); coroutines.Clear(); labelsPrinted.Clear(); touching.Clear(); typed.Clear();
+			guiLabelPrinted = null; guiClick = null; GuiButtons = new HashSet<string>();
 		}
 
 		public static void Load(string level)
 		{
 			foreach (GameObject o in objects.ToList()) Destroy(o);
-			objects.Clear(); toAwake.Clear(); coroutines.Clear(); labelsPrinted.Clear(); touching.Clear(); typed.Clear();
-			guiLabelPrinted = null; guiClick = null; GuiButtons = new HashSet<string>();
+			Clear();
 			Network.SceneLoaded();
 			Application.loadedLevelName = level;
 			Print("level " + level);
@@ -82,7 +87,7 @@ namespace UnityEngine
 
 		public static void Frame()
 		{
-			if (pendingLevel != null) { string level = pendingLevel; pendingLevel = null; Load(level); }
+			LoadPending();
 			Network.Receive();
 			foreach (Component c in toAwake.ToList())
 				if (c.gameObject.activeInHierarchy) Wake(c);
@@ -113,6 +118,12 @@ namespace UnityEngine
 			}
 			Network.Send();
 			Time.now += Time.frameTime;
+			LoadPending();
+		}
+
+		/// <summary>Application.LoadLevel takes effect at the end of the frame that asked for it, or at the next frame's start.</summary>
+		static void LoadPending()
+		{
 			if (pendingLevel != null) { string level = pendingLevel; pendingLevel = null; Load(level); }
 		}
 
