@@ -100,9 +100,8 @@ public class AI_Brain : MonoBehaviour {
 			}
 			else if (turn == 2)
 			{
-				// Draws 1 to 71. Board[0] is never chosen, because the range starts at 1 and 72 is
-				// excluded.
-				index = Random.Range(1, 72);
+				// Draws 0 to 71, every square of the board, because 72 is excluded.
+				index = Random.Range(0, 72);
 				// Logged on every draw, rejected ones included, so a blocked search shows up as a
 				// run of indices.
 				Debug.Log(index);

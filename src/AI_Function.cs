@@ -931,6 +931,7 @@ public class AI_Function : MonoBehaviour {
 				_animator.SetBool("ObjectPick",true);
 				OutPiece=GameObject.Find(ObjAtt.name+"Out");
 				OutPiece2=GameObject.Find(ObjDef.name+"Out");
+				AI_GameManager.Stop=true;
 				StartCoroutine(PostTrans3AI());
 				(ObjAtt.GetComponent("Halo") as Behaviour).enabled = false;
 			}
@@ -973,6 +974,7 @@ public class AI_Function : MonoBehaviour {
 				_animator.SetBool("ObjectPick",true);
 				OutPiece=GameObject.Find(ObjAtt.name+"Out");
 				OutPiece2=GameObject.Find(ObjDef.name+"Out");
+				AI_GameManager.Stop=true;
 				StartCoroutine(PostTrans3AI());
 				(ObjAtt.GetComponent("Halo") as Behaviour).enabled = false;
 			}

@@ -417,7 +417,7 @@ public class Transfer : MonoBehaviour {
 			Gm.NoPick = true;	
 			}
 				Pos = new Vector3(transform.position.x,transform.position.y,transform.position.z);				
-				networkView.RPC("PlayWalkingAudio", RPCMode.All);
+				PlayWalkingAudio();
 				ObjControl.transform.position = Pos;                    
 			    // Flipping the turn on every peer inside the RPC keeps both sides in step, because
 			    // each peer runs this same body.
@@ -676,7 +676,7 @@ public class Transfer : MonoBehaviour {
 			}
 				Pos = new Vector3(transform.position.x,transform.position.y,transform.position.z);
                 ObjControl.transform.position = Pos;                    
-				networkView.RPC("PlayWalkingAudio", RPCMode.All);
+				PlayWalkingAudio();
 			    Gm.Player1Turn = !Gm.Player1Turn;				
 		}
 		}

@@ -107,6 +107,14 @@ namespace Tests
 			Assert.Contains("log: wl tira", Engine.Printed.Skip(from));
 			Assert.Equal("Player2_4StarGen(Clone)", At("H1"));
 
+			foreach (string rank in new[] { "5StarGen", "2ndLieu" })
+			{
+				function.EatPieceAI("Player2_" + rank + "(Clone)", "Player1_" + rank + "(Clone)");
+				Assert.True(AI_GameManager.Stop);
+				Play.Do("wait 5");
+				Assert.DoesNotContain(Play.Do("board"), l => l.Contains("_" + rank + "("));
+			}
+
 			Play.Place("Player1_Flag(Clone)", "E4");
 			brain.CheckPossibleMoved("F4");
 			Assert.Contains("WinLabelAI: Computer Win", Play.Do("wait 3.5"));
