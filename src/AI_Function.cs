@@ -41,8 +41,8 @@ public class AI_Function : MonoBehaviour {
 	/// <summary>
 	/// Set by MoveTurn and read by DelayTurn after its wait.
 	/// </summary>
-	private GameObject _ObjPickName;
-	private GameObject _ObjDesName;
+	private GameObject _ObjPick;
+	private GameObject _ObjDes;
 	/// <summary>
 	/// This clip is played once per challenge through the AudioSource on GameManagerObj, at half
 	/// volume.
@@ -70,9 +70,9 @@ public class AI_Function : MonoBehaviour {
 		// These are kept in fields because DelayTurn only moves the piece after a 1-second wait. A
 		// second MoveTurn inside that second would replace both, and both waiting coroutines would
 		// then move the second piece.
-		_ObjPickName=GameObject.Find(ObjPickName);
-		_ObjDesName=GameObject.Find(ObjDesName);
-		(_ObjPickName.GetComponent("Halo") as Behaviour).enabled = true;
+		_ObjPick=GameObject.Find(ObjPickName);
+		_ObjDes=GameObject.Find(ObjDesName);
+		(_ObjPick.GetComponent("Halo") as Behaviour).enabled = true;
 
 		// Stop is raised here and lowered by DelayTurn once the piece has moved, 1 second later.
 		AI_GameManager.Stop=true;
@@ -1690,8 +1690,8 @@ public void EatPiece(string ObjAttName,string ObjDefName)
 	IEnumerator DelayTurn()
 	{
 		yield return new WaitForSeconds(1.0f);
-		(_ObjPickName.GetComponent("Halo") as Behaviour).enabled = false;
-		_ObjPickName.transform.position=_ObjDesName.transform.position;
+		(_ObjPick.GetComponent("Halo") as Behaviour).enabled = false;
+		_ObjPick.transform.position=_ObjDes.transform.position;
 		// Stop is lowered only after the piece has actually moved.
 		AI_GameManager.Stop=false;
 		
