@@ -52,7 +52,7 @@ public class AI_Brain : MonoBehaviour {
 			// GameManagerObj must exist in the scene with both AI_Function and AI_Spawner
 			// attached. Find returns null otherwise, and the component lookups below would throw.
 			GameObject strategy = GameObject.Find("GameManagerObj");
-			AI_Function ai = (AI_Function)strategy.GetComponent(typeof(AI_Function));
+			AI_Function ai = strategy.GetComponent<AI_Function>();
 			AI_Spawner spawnAI = strategy.GetComponent<AI_Spawner>();
 			
 			if (turn == 0)
@@ -144,7 +144,7 @@ public class AI_Brain : MonoBehaviour {
 	{
 		// Looked up on every call; needs the same GameManagerObj with AI_Function as Update.
 		GameObject strategy = GameObject.Find("GameManagerObj");
-		AI_Function ai = (AI_Function)strategy.GetComponent(typeof(AI_Function));
+		AI_Function ai = strategy.GetComponent<AI_Function>();
 		if (BoardName == "H1")
 		{
 			
