@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Example
 {
 	/// <summary>Builds each scene's objects in code, as the engine's scene files would hold them.</summary>
-	public static partial class Scenes
+	public static class Scenes
 	{
 		public static void Build(string level)
 		{

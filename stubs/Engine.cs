@@ -79,7 +79,6 @@ namespace UnityEngine
 			foreach (GameObject o in objects.ToList()) Destroy(o);
 			Clear();
 			Network.SceneLoaded();
-			Application.loadedLevelName = level;
 			Print("level " + level);
 			building = true;
 			try { SceneBuilder(level); } finally { building = false; }
@@ -340,7 +339,7 @@ namespace UnityEngine
 			{
 				BoxCollider box = o.GetComponent<BoxCollider>();
 				if (box == null) continue;
-				Vector3 c = o.transform.position + box.center, half = box.size / 2;
+				Vector3 c = o.transform.position, half = box.size / 2;
 				boxes.Add((o, c - half, c + half));
 			}
 			HashSet<(GameObject, GameObject)> now = new HashSet<(GameObject, GameObject)>();

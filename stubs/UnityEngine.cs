@@ -104,7 +104,7 @@ namespace UnityEngine
 		public string tag { get { return gameObject.tag; } set { gameObject.tag = value; } }
 		internal bool awoken, enableSent, started;
 
-		internal virtual Component Copy()
+		internal Component Copy()
 		{
 			Component c = (Component)MemberwiseClone();
 			c.id = ++nextId;
@@ -353,7 +353,6 @@ namespace UnityEngine
 
 	public static class Application
 	{
-		public static string loadedLevelName { get; internal set; }
 		public static void LoadLevel(string name) { Engine.pendingLevel = name; }
 		public static void Quit() { Engine.quit = true; }
 	}
@@ -373,17 +372,10 @@ namespace UnityEngine
 		}
 	}
 
+	/// <summary>Nothing is animated here: the scripts only set parameters that the art would play.</summary>
 	public class Animator : Behaviour
 	{
-		Dictionary<string, bool> bools = new Dictionary<string, bool>();
-		internal override Component Copy()
-		{
-			Animator a = (Animator)base.Copy();
-			a.bools = new Dictionary<string, bool>(bools);
-			return a;
-		}
-		public void SetBool(string name, bool value) { bools[name] = value; }
-		public bool GetBool(string name) { bool v; return bools.TryGetValue(name, out v) && v; }
+		public void SetBool(string name, bool value) { }
 	}
 
 	/// <summary>Unity's Halo has no scripting type; scripts reach it as GetComponent("Halo").</summary>
@@ -391,7 +383,6 @@ namespace UnityEngine
 
 	public class BoxCollider : Component
 	{
-		public Vector3 center = Vector3.zero;
 		public Vector3 size = Vector3.one;
 	}
 
